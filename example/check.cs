@@ -1,0 +1,7 @@
+#:project ../src/DLLPassword.csproj
+using DLLPassword;
+
+foreach (var pass in args)
+{
+    Console.WriteLine($"{pass}: {Password.CheckPass(pass)}");
+}
