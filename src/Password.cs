@@ -21,20 +21,20 @@ namespace DLLPassword
             }
             else
             {
-                int count = 0;
-                string validChars = "!@#$%^";
+                int digitCount = 0;
+                string specialChars = "!@#$%^";
                 bool hasSpecial = false;
                 foreach (char c in pass) // количество цифр < половины длины
                 {
                     // char.IsDigit also counts Unicode decimal digits from other scripts, not only
                     // 0-9.
-                    if (char.IsDigit(c)) count++;
+                    if (char.IsDigit(c)) digitCount++;
                     // Contains here is the LINQ extension over the string's characters.
-                    if (validChars.Contains(c)) hasSpecial = true;
+                    if (specialChars.Contains(c)) hasSpecial = true;
                 }
                 // Integer division rounds down, so a 7-character password needs only 3 digits (7 /
                 // 2 = 3).
-                if (count < pass.Length / 2)
+                if (digitCount < pass.Length / 2)
                 {
                     return false;
                 }
